@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NmMediaProcessing
+{
+    [StructLayout(LayoutKind.Sequential, Size = 96)]
+    [NativeCppClass]
+    internal struct CmGenericVideoByteDataBlock
+    {
+        private long __PlaceholderForDataOjectBecauseOnlyPointersAreAllowed;
+    }
+}
