@@ -7,6 +7,6 @@ namespace NmMediaProcessing
     [NativeCppClass]
     internal struct CmGenericByteData
     {
-        private long __PlaceholderForDataOjectBecauseOnlyPointersAreAllowed;
+        private long __PlaceholderForDataObjectBecauseOnlyPointersAreAllowed;
     }
 }

@@ -7,6 +7,6 @@ namespace NmMediaProcessing
     [NativeCppClass]
     internal struct CmGenericVideoByteDataBlock
     {
-        private long __PlaceholderForDataOjectBecauseOnlyPointersAreAllowed;
+        private long __PlaceholderForDataObjectBecauseOnlyPointersAreAllowed;
     }
 }

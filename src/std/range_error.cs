@@ -7,6 +7,6 @@ namespace std
     [NativeCppClass]
     internal struct range_error
     {
-        private long __PlaceholderForDataOjectBecauseOnlyPointersAreAllowed;
+        private long __PlaceholderForDataObjectBecauseOnlyPointersAreAllowed;
     }
 }

@@ -7,6 +7,6 @@ namespace boost.numeric
     [NativeCppClass]
     internal struct bad_numeric_cast
     {
-        private long __PlaceholderForDataOjectBecauseOnlyPointersAreAllowed;
+        private long __PlaceholderForDataObjectBecauseOnlyPointersAreAllowed;
     }
 }

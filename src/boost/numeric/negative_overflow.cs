@@ -7,6 +7,6 @@ namespace boost.numeric
     [NativeCppClass]
     internal struct negative_overflow
     {
-        private long __PlaceholderForDataOjectBecauseOnlyPointersAreAllowed;
+        private long __PlaceholderForDataObjectBecauseOnlyPointersAreAllowed;
     }
 }
